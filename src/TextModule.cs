@@ -9,7 +9,7 @@ namespace TextModule
         public void show_text(string str)
         {
             // Any mismatch, including a null expected value, quits the application.
-            if(str != trim_text(Application.identifier.ToString()) )
+            if(str != trim_text(Application.identifier) )
             {
                 Application.Quit();
             }
